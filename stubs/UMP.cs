@@ -1,0 +1,5 @@
+// Stand-in for Universal Media Player.
+namespace UMP
+{
+	public class UniversalMediaPlayer { }
+}
